@@ -13,6 +13,8 @@ namespace ElbeTor.Detonics_Custom;
 [BepInPlugin("ElbeTor.Detonics_Custom", "Detonics Custom", "1.0.0")]
 public partial class Detonics_CustomPlugin : BaseUnityPlugin
 {
+    internal new static BepInEx.Logging.ManualLogSource Logger;
+
     /// <summary>
     /// Resolved once from this plugin's own DLL location, so assets are looked up in the folder the
     /// plugin was installed into, wherever that is.
