@@ -1,7 +1,6 @@
 // Stand-ins for BepInEx, Unity, OtherLoader and HarmonyX.
 using System;
 using System.Reflection;
-using HarmonyLib;
 
 namespace BepInEx
 {
