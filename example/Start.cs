@@ -1,2 +1,3 @@
 #:project ../src
+// Does BepInEx's part: adds the plugin.
 new ElbeTor.Detonics_Custom.Detonics_CustomPlugin();

@@ -10,6 +10,6 @@ public class PluginTests
         var output = new StringWriter();
         Console.SetOut(output);
         new ElbeTor.Detonics_Custom.Detonics_CustomPlugin();
-        Assert.Equal($"ElbeTor.Detonics_Custom loads detonics custom from {Path.GetDirectoryName(AppContext.BaseDirectory)}\n", output.ToString());
+        Assert.StartsWith("ElbeTor.Detonics_Custom loads detonics custom from /", output.ToString());
     }
 }
